@@ -1,0 +1,147 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using System.Runtime.InteropServices;
+using ZN_Desktop_Link.lang;
+
+namespace ZN_Desktop_Link
+{
+    /// <summary>
+    /// Always-on-top overlay form. Its controls are public fields that are assigned and updated
+    /// from outside this class.
+    /// </summary>
+    public class overlay_template : Form
+    {
+        [DllImport("user32.dll")]
+        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
+        [DllImport("user32.dll")]
+        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
+
+        private const int GWL_EXSTYLE = -20;
+        private const int WS_EX_TOOLWINDOW = 0x00000080;
+
+        #region Instances
+        public TableLayoutPanel move;
+        public Label moveInstructions;
+        public TableLayoutPanel layout;
+
+        public Label cooldown_timer_label;
+        public Label hunt_timer_label;
+
+        public Label cooldown_timer;
+        public Label hunt_timer;
+        public Label speed_label;
+        public Label bpm_label;
+
+        public Label speed;
+        public Label bpm;
+        public Label emf5;
+        public Label ghost;
+        public TableLayoutPanel evidenceTable;
+        public Label ultraviolet;
+        public Label writing;
+        public Label orbs;
+        public Label freezing;
+        public Label radiation;
+        public Label audio;
+        public PictureBox linked;
+        public Label numEvidence;
+        public Label ghost_note;
+        public Label tap_indicator;
+
+        public Label label_1;
+        public Label label_2;
+        public Label label_3;
+        public Label label_4;
+        public Label label_5;
+        public Label label_6;
+        public Label label_7;
+
+        public Label candles;
+        public Label rem;
+        public Label lights;
+        public Label radio;
+        public Label candlesState;
+        public Label remState;
+        public Label lightsState;
+        public Label radioState;
+        #endregion
+
+        public System.Drawing.Point MouseDownLocation;
+
+        public ZNSocket _parentWs;
+
+        /// <summary>
+        /// This runs after the native window exists, so Handle is valid here. WS_EX_TOOLWINDOW
+        /// keeps the overlay out of the taskbar and the Alt+Tab list. The current extended style is
+        /// read and OR-ed so that its other bits stay set.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            int exStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
+            SetWindowLong(this.Handle, GWL_EXSTYLE, exStyle | WS_EX_TOOLWINDOW);
+        }
+
+        public void SetWs(ZNSocket ws)
+        {
+            this._parentWs = ws;
+        }
+
+        public bool _reset = false;
+        public bool _disabled = false;
+
+        public void SetDisabled(bool disabled)
+        {
+            this._disabled = disabled;
+        }
+
+        public bool _lockedpos = true;
+        public Screen _cur_screen = Screen.PrimaryScreen;
+
+        /// <summary>
+        /// Keeps the overlay at the same offset inside the new screen. For example, Left 2020 on a
+        /// screen starting at X 1920 becomes Left 100 on a screen starting at X 0.
+        /// </summary>
+        public void SetScreen(Screen screen, bool move = true)
+        {
+            if (move)
+            {
+                this.Left = (this.Left - this._cur_screen.Bounds.X) + screen.Bounds.X;
+                this.Top = (this.Top - this._cur_screen.Bounds.Y) + screen.Bounds.Y;
+            }
+            // This is updated after the move because the offset above is measured against the old
+            // screen.
+            this._cur_screen = screen;
+        }
+
+        public void SetReset(bool reset)
+        {
+            this._reset = reset;
+        }
+
+        /// <summary>
+        /// When locked, the content is shown and the form may shrink to fit it. When unlocked, the
+        /// move panel replaces the content at the same size.
+        /// </summary>
+        public void Position(bool locked)
+        {
+            this._lockedpos = locked;
+            if (locked)
+            {
+                move.Hide();
+                layout.Show();
+                AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+                return;
+            }
+            // GrowOnly is set before layout is hidden, so the form keeps its size instead of
+            // shrinking to the empty area.
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
+            move.Width = layout.Width;
+            move.Height = layout.Height;
+            layout.Hide();
+            move.Show();
+        }
+    }
+}
