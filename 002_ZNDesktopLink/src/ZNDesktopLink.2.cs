@@ -387,7 +387,7 @@ namespace ZN_Desktop_Link {
             SaveKeycodes();
         }
         private void showGhostInfo_CheckedChanged(object sender, EventArgs e) {
-            key_codes["showGhostInfo"] = showGhostInfo.Checked ? "true" : "false";
+            key_codes["showGhostInfoOverlay"] = showGhostInfo.Checked ? "true" : "false";
             SetGhostInfoVisibility(showGhostInfo.Checked);
             SaveKeycodes();
         }

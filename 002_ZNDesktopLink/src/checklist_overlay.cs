@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+
+namespace ZN_Desktop_Link
+{
+    /// <summary>
+    /// Overlay with the server's checklist. Items are ticked by clicking them.
+    /// </summary>
+    public class checklist_overlay : Form
+    {
+        [DllImport("user32.dll")]
+        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
+        [DllImport("user32.dll")]
+        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
+
+        private const int GWL_EXSTYLE = -20;
+        private const int WS_EX_TOOLWINDOW = 0x00000080;
+
+        private System.ComponentModel.IContainer components = null;
+        public TableLayoutPanel move;
+        public Label moveInstructions;
+        public TableLayoutPanel layout;
+        public CheckListBox checklist;
+
+        public Point MouseDownLocation;
+
+        public bool _lockedpos = true;
+        public Screen _cur_screen = Screen.PrimaryScreen;
+
+        /// <summary>
+        /// Box height before rounding, so that scaling up and down again gives the same box.
+        /// </summary>
+        private float _boxHeight = 12f;
+
+        public checklist_overlay()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            int exStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
+            SetWindowLong(this.Handle, GWL_EXSTYLE, exStyle | WS_EX_TOOLWINDOW);
+        }
+
+        public void SetScreen(Screen screen, bool move = true)
+        {
+            if (move)
+            {
+                this.Left = (this.Left - this._cur_screen.Bounds.X) + screen.Bounds.X;
+                this.Top = (this.Top - this._cur_screen.Bounds.Y) + screen.Bounds.Y;
+            }
+            this._cur_screen = screen;
+        }
+
+        public void Position(bool locked)
+        {
+            this._lockedpos = locked;
+            if (locked)
+            {
+                move.Hide();
+                layout.Show();
+                AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+                return;
+            }
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
+            move.Width = layout.Width;
+            move.Height = layout.Height;
+            layout.Hide();
+            move.Show();
+        }
+
+        /// <summary>
+        /// The list shows exactly these items, none checked.
+        /// </summary>
+        public void SetItems(IEnumerable<string> items)
+        {
+            this.checklist.BeginUpdate();
+            this.checklist.Items.Clear();
+            this.checklist.checkedIndices.Clear();
+            foreach (string item in items)
+            {
+                this.checklist.Items.Add(item);
+            }
+            this.checklist.EndUpdate();
+            this.checklist.AutoResize();
+        }
+
+        /// <summary>
+        /// True while the checklist is the active window, so keys typed there fire no hotkey.
+        /// ActiveForm reads the foreground window, so this can be asked from the input thread.
+        /// </summary>
+        public bool Locked()
+        {
+            return Form.ActiveForm == this;
+        }
+
+        /// <summary>
+        /// Scales the list's font and check box. Item heights are measured when items are added,
+        /// so the items are added again to be measured with the new font; checks are kept.
+        /// </summary>
+        public void ScaleChecklist(float scale)
+        {
+            this.checklist.Font = new Font(this.checklist.Font.FontFamily, this.checklist.Font.Size * scale, this.checklist.Font.Style);
+            this._boxHeight *= scale;
+            this.checklist.boxHeight = (int)Math.Round(this._boxHeight);
+            object[] items = new object[this.checklist.Items.Count];
+            this.checklist.Items.CopyTo(items, 0);
+            this.checklist.BeginUpdate();
+            this.checklist.Items.Clear();
+            this.checklist.Items.AddRange(items);
+            this.checklist.EndUpdate();
+            this.checklist.AutoResize();
+        }
+
+        private void form_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+            {
+                MouseDownLocation = e.Location;
+                MouseDownLocation.X += _cur_screen.Bounds.X;
+                MouseDownLocation.Y += _cur_screen.Bounds.Y;
+            }
+        }
+
+        private void form_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+            {
+                Rectangle screen_bounds = _cur_screen.Bounds;
+                this.Left = ((e.X + this.Left) - MouseDownLocation.X < 0 ? 0 : ((e.X + this.Left) - MouseDownLocation.X > screen_bounds.Width - this.Width ? screen_bounds.Width - this.Width : (e.X + this.Left) - MouseDownLocation.X)) + screen_bounds.X;
+                this.Top = ((e.Y + this.Top) - MouseDownLocation.Y < 0 ? 0 : ((e.Y + this.Top) - MouseDownLocation.Y > screen_bounds.Height - this.Height ? screen_bounds.Height - this.Height : (e.Y + this.Top) - MouseDownLocation.Y)) + screen_bounds.Y;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.move = new System.Windows.Forms.TableLayoutPanel();
+            this.moveInstructions = new System.Windows.Forms.Label();
+            this.layout = new System.Windows.Forms.TableLayoutPanel();
+            this.checklist = new CheckListBox();
+            this.move.SuspendLayout();
+            this.layout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // move
+            // 
+            this.move.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.move.ColumnCount = 1;
+            this.move.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.move.Controls.Add(this.moveInstructions, 0, 0);
+            this.move.Cursor = System.Windows.Forms.Cursors.SizeAll;
+            this.move.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.move.Location = new System.Drawing.Point(0, 0);
+            this.move.Margin = new System.Windows.Forms.Padding(0);
+            this.move.Name = "move";
+            this.move.RowCount = 1;
+            this.move.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.move.Size = new System.Drawing.Size(0, 0);
+            this.move.Visible = false;
+            // 
+            // moveInstructions
+            // 
+            this.moveInstructions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.moveInstructions.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.moveInstructions.ForeColor = System.Drawing.Color.Silver;
+            this.moveInstructions.Margin = new System.Windows.Forms.Padding(0);
+            this.moveInstructions.Name = "moveInstructions";
+            this.moveInstructions.Text = "Click + Drag\nto move overlay";
+            this.moveInstructions.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.form_MouseDown);
+            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.form_MouseMove);
+            // 
+            // layout
+            // 
+            this.layout.AutoSize = true;
+            this.layout.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.layout.ColumnCount = 1;
+            this.layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.layout.Controls.Add(this.checklist, 0, 0);
+            this.layout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layout.Location = new System.Drawing.Point(0, 0);
+            this.layout.Name = "layout";
+            this.layout.Padding = new System.Windows.Forms.Padding(5);
+            this.layout.RowCount = 1;
+            this.layout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            // 
+            // checklist
+            // 
+            this.checklist.BackColor = System.Drawing.Color.Black;
+            this.checklist.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.checklist.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checklist.ForeColor = System.Drawing.Color.White;
+            this.checklist.IntegralHeight = false;
+            this.checklist.Margin = new System.Windows.Forms.Padding(0);
+            this.checklist.Name = "checklist";
+            this.checklist.Size = new System.Drawing.Size(250, 40);
+            this.checklist.TabIndex = 0;
+            // 
+            // checklist_overlay
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.BackColor = System.Drawing.Color.Black;
+            this.ClientSize = new System.Drawing.Size(260, 50);
+            this.ControlBox = false;
+            this.Controls.Add(this.move);
+            this.Controls.Add(this.layout);
+            this.ForeColor = System.Drawing.Color.White;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "checklist_overlay";
+            this.Opacity = 0.5D;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "checklist_overlay";
+            this.TopMost = true;
+            this.move.ResumeLayout(false);
+            this.layout.ResumeLayout(false);
+            this.layout.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

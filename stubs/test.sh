@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests under Xvfb with the stand-ins; settings go to a registry in a
+# temporary folder, not the user's.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build 001_ZNDesktopLinkUpdater
+dotnet build 002_ZNDesktopLink
+dotnet build stubs/LinkServer
+dotnet build tests/ZNDesktopLink.Tests
+source stubs/env.sh
+export MONO_REGISTRY_PATH="$(mktemp -d)"
+xvfb-run -a -s "-screen 0 1280x800x24" dotnet test tests/ZNDesktopLink.Tests --no-build "$@"
