@@ -641,11 +641,7 @@ namespace ZN_Desktop_Link
                 // scrolls.
                 var preferred = l.GetPreferredSize(new Size(l.Width, int.MaxValue));
                 l.Height = preferred.Height;
-                // The fonts are disposed only after all text is appended. An exception before this
-                // point skips the disposal.
-                baseFont.Dispose();
-                boldFont.Dispose();
-                italicFont.Dispose();
+                // The fonts are not disposed: the text box keeps drawing its runs with them.
             } finally {
                 l.ResumeLayout(false);
                 f.ResumeLayout(true);

@@ -2410,11 +2410,11 @@ namespace ZN_Desktop_Link {
             eulaLayout.ColumnCount = 2;
             eulaLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
             eulaLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-            eulaLayout.Controls.Add(declineEULAButton, 1, 3);
+            eulaLayout.Controls.Add(declineEULAButton, 0, 4);
             eulaLayout.Controls.Add(label4, 0, 3);
             eulaLayout.Controls.Add(label2, 0, 1);
             eulaLayout.Controls.Add(textBox1, 0, 2);
-            eulaLayout.Controls.Add(acceptEULAButton, 0, 4);
+            eulaLayout.Controls.Add(acceptEULAButton, 1, 4);
             eulaLayout.Dock = DockStyle.Fill;
             eulaLayout.Location = new Point(0, 0);
             eulaLayout.Name = "eulaLayout";

@@ -100,20 +100,15 @@ namespace ZN_Desktop_Link
         }
 
         /// <summary>
-        /// Scales the list's font and check box. Item heights are measured when items are added,
-        /// so the items are added again to be measured with the new font; checks are kept.
+        /// Scales the list's font and check box. Refresh measures the items again with the new
+        /// font before AutoResize adds up their heights.
         /// </summary>
         public void ScaleChecklist(float scale)
         {
             this.checklist.Font = new Font(this.checklist.Font.FontFamily, this.checklist.Font.Size * scale, this.checklist.Font.Style);
             this._boxHeight *= scale;
             this.checklist.boxHeight = (int)Math.Round(this._boxHeight);
-            object[] items = new object[this.checklist.Items.Count];
-            this.checklist.Items.CopyTo(items, 0);
-            this.checklist.BeginUpdate();
-            this.checklist.Items.Clear();
-            this.checklist.Items.AddRange(items);
-            this.checklist.EndUpdate();
+            this.checklist.Refresh();
             this.checklist.AutoResize();
         }
 

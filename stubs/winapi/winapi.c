@@ -6,10 +6,12 @@
  * and receive the Windows messages and hook structs; window handles are X window ids. */
 #include <X11/Xlib.h>
 #include <X11/Xatom.h>
+#include <X11/Xutil.h>
 #include <X11/XKBlib.h>
 #include <X11/keysym.h>
 #include <X11/Xproto.h>
 #include <X11/extensions/record.h>
+#include <X11/extensions/XRes.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <string.h>
@@ -27,6 +29,7 @@ static pthread_mutex_t api_lock = PTHREAD_MUTEX_INITIALIZER;
 static Display *api_dpy;     /* used by the API calls, under api_lock */
 static Display *keys_dpy;    /* used only by the record thread (context and keysym lookups) */
 static int alt_held;         /* bit 0: left Alt down, bit 1: right Alt down */
+static unsigned int numlock_mask;
 
 static Display *api_display(void) {
     static int tried;
@@ -86,6 +89,10 @@ static void on_record(XPointer unused, XRecordInterceptData *d) {
         uint32_t time = e->u.keyButtonPointer.time;
         if (type == KeyPress || type == KeyRelease) {
             KeySym k = XkbKeycodeToKeysym(keys_dpy, code, 0, 0);
+            if (IsKeypadKey(k) && (e->u.keyButtonPointer.state & numlock_mask)) {   /* Num Lock on: VK_NUMPAD0.. */
+                KeySym k1 = XkbKeycodeToKeysym(keys_dpy, code, 0, 1);
+                if (IsKeypadKey(k1)) k = k1;
+            }
             int down = type == KeyPress, alt = k == XK_Alt_L ? 1 : k == XK_Alt_R || k == XK_Meta_R ? 2 : 0;
             if (down) alt_held |= alt; else alt_held &= ~alt;
             int sys = down ? alt_held != 0 : (alt_held != 0 && !alt);   /* Alt's own release is WM_KEYUP */
@@ -115,6 +122,7 @@ static void *record_thread(void *unused) {
     keys_dpy = XOpenDisplay(NULL);
     int major, minor;
     if (!data_dpy || !keys_dpy || !XRecordQueryVersion(keys_dpy, &major, &minor)) return NULL;
+    numlock_mask = XkbKeysymToModifiers(keys_dpy, XK_Num_Lock);
     XRecordRange *range = XRecordAllocRange();
     range->device_events.first = KeyPress;
     range->device_events.last = ButtonRelease;
@@ -160,69 +168,79 @@ intptr_t CallNextHookEx(intptr_t hhk, int nCode, intptr_t wParam, intptr_t lPara
     return 0;
 }
 
-/* _NET_WM_PID of w, or 0. */
-static unsigned long window_pid(Display *d, Window w) {
-    Atom type; int format; unsigned long n, after, pid = 0; unsigned char *p = NULL;
-    if (XGetWindowProperty(d, w, XInternAtom(d, "_NET_WM_PID", False), 0, 1, False, XA_CARDINAL,
-                           &type, &format, &n, &after, &p) == Success && p) {
-        if (n && format == 32) pid = *(unsigned long *)p;
-        XFree(p);
-    }
-    return pid;
+static int has_prop(Display *d, Window w, const char *name, unsigned long *value) {
+    Atom type; int format; unsigned long n, after; unsigned char *p = NULL;
+    int found = XGetWindowProperty(d, w, XInternAtom(d, name, False), 0, 1, False, AnyPropertyType,
+                                   &type, &format, &n, &after, &p) == Success && type != None;
+    if (p) { if (value && n && format == 32) *value = *(unsigned long *)p; XFree(p); }
+    return found;
 }
 
 intptr_t GetForegroundWindow(void) {
-    Window focus = 0, root, parent, *kids;
-    unsigned int nkids;
-    int revert;
+    Window w = 0, root, parent, child, *kids;
+    unsigned int n;
+    int revert, x;
     pthread_mutex_lock(&api_lock);
     Display *d = api_display();
     if (d) {
-        XGetInputFocus(d, &focus, &revert);
-        if (focus == None || focus == PointerRoot) focus = 0;
-        /* Walk up to the top-level window: the one with _NET_WM_PID, or the child of the root. */
-        while (focus && !window_pid(d, focus) && XQueryTree(d, focus, &root, &parent, &kids, &nkids)) {
+        XGetInputFocus(d, &w, &revert);
+        if (w == PointerRoot)   /* keys go to the window under the pointer */
+            XQueryPointer(d, DefaultRootWindow(d), &root, &w, &x, &x, &x, &x, (unsigned int *)&x);
+        /* Up to the top-level window: the one with WM_STATE or _NET_WM_PID, or the child of the root. */
+        while (w && !has_prop(d, w, "WM_STATE", NULL) && !has_prop(d, w, "_NET_WM_PID", NULL)
+               && XQueryTree(d, w, &root, &parent, &kids, &n)) {
             if (kids) XFree(kids);
             if (parent == root || !parent) break;
-            focus = parent;
+            w = parent;
+        }
+        /* A Mono form's Handle is the only child of its top-level window. */
+        if (w && XQueryTree(d, w, &root, &parent, &kids, &n)) {
+            child = n == 1 ? kids[0] : 0;
+            if (kids) XFree(kids);
+            if (child) w = child;
         }
     }
     pthread_mutex_unlock(&api_lock);
-    return (intptr_t)focus;
+    return (intptr_t)w;
 }
 
 int SetForegroundWindow(intptr_t hWnd) {
+    XWindowAttributes a;
     int ok = 0;
     pthread_mutex_lock(&api_lock);
     Display *d = api_display();
-    if (d && hWnd) {
-        XWindowAttributes a;
-        if (XGetWindowAttributes(d, (Window)hWnd, &a) && a.map_state == IsViewable) {
-            XRaiseWindow(d, (Window)hWnd);
-            XSetInputFocus(d, (Window)hWnd, RevertToParent, CurrentTime);
-            XFlush(d);
-            ok = 1;
-        }
+    if (d && hWnd && XGetWindowAttributes(d, (Window)hWnd, &a) && a.map_state == IsViewable) {
+        XRaiseWindow(d, (Window)hWnd);
+        XSetInputFocus(d, (Window)hWnd, RevertToParent, CurrentTime);
+        XFlush(d);
+        ok = 1;
     }
     pthread_mutex_unlock(&api_lock);
     return ok;
 }
 
+/* The process id: _NET_WM_PID of the window or an ancestor, else the X server's record of the
+ * client that made the window (X-Resource), as Mono's forms carry no _NET_WM_PID. */
 uint32_t GetWindowThreadProcessId(intptr_t hWnd, uint32_t *processId) {
     unsigned long pid = 0;
-    Window w = (Window)hWnd, root, parent, *kids;
-    unsigned int nkids;
+    Window root, parent, *kids;
+    unsigned int n;
     pthread_mutex_lock(&api_lock);
     Display *d = api_display();
-    /* The window itself, then its ancestors, then its direct children. */
-    for (Window up = w; d && up && !(pid = window_pid(d, up)); up = parent) {
-        if (!XQueryTree(d, up, &root, &parent, &kids, &nkids)) break;
+    for (Window w = (Window)hWnd; d && w && !has_prop(d, w, "_NET_WM_PID", &pid); w = parent) {
+        if (!XQueryTree(d, w, &root, &parent, &kids, &n)) break;
         if (kids) XFree(kids);
         if (parent == root) parent = 0;
     }
-    if (d && w && !pid && XQueryTree(d, w, &root, &parent, &kids, &nkids)) {
-        for (unsigned int i = 0; i < nkids && !pid; i++) pid = window_pid(d, kids[i]);
-        if (kids) XFree(kids);
+    if (d && hWnd && !pid) {
+        XResClientIdSpec spec = { (XID)hWnd, XRES_CLIENT_ID_PID_MASK };
+        XResClientIdValue *ids = NULL;
+        long count = 0;
+        if (XResQueryClientIds(d, 1, &spec, &count, &ids) == Success) {
+            for (long i = 0; i < count && !pid; i++)
+                if (XResGetClientPid(&ids[i]) > 0) pid = XResGetClientPid(&ids[i]);
+            XResClientIdsDestroy(count, ids);
+        }
     }
     pthread_mutex_unlock(&api_lock);
     if (processId) *processId = (uint32_t)pid;
