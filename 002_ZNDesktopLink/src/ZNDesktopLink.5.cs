@@ -16,7 +16,7 @@ namespace ZN_Desktop_Link
     /// </summary>
     public partial class ZNDesktopLink : Form
     {
-        private const int RECONNECT_ATTEMPTS = 5;
+        private const int RECONNECT_ATTEMPTS = 3;
         private const int RECONNECT_DELAY_MS = 2000;
 
         // The link id the server accepted last, kept for reconnects.
@@ -186,16 +186,9 @@ namespace ZN_Desktop_Link
                     break;
                 case "INGC":
                     AddChatMessage((string)m["message"], (string)m["username"]);
-                    if (!UIVisible(chat_box)) ShowNotif((string)m["message"], (string)m["username"]);
+                    if (!chat_box.Visible) ShowNotif((string)m["message"], (string)m["username"]);
                     break;
             }
-        }
-
-        private bool UIVisible(Form form)
-        {
-            bool visible = false;
-            UI(() => { visible = form.Visible; });
-            return visible;
         }
 
         /// <summary>
@@ -205,20 +198,24 @@ namespace ZN_Desktop_Link
         {
             if (sender != _ws || !_linked || _kill_gracefully || IsDisposed) return;
             _linked = false;
-            SetLinkStatus(false);
-            Task.Run(() => Reconnect(e.Code + " " + e.Reason));
-        }
-
-        private async Task Reconnect(string reason)
-        {
             _is_reconnecting = true;
             _reconnectCts = new CancellationTokenSource();
-            CancellationToken token = _reconnectCts.Token;
+            SetLinkStatus(false);
+            Task.Run(() => Reconnect(e.Code + " " + e.Reason, _reconnectCts.Token));
+        }
+
+        /// <summary>
+        /// Stops when cancelled or when the window is gone (its closing finds no live socket to
+        /// cancel through).
+        /// </summary>
+        private async Task Reconnect(string reason, CancellationToken token)
+        {
             try
             {
                 for (int attempt = 0; attempt < RECONNECT_ATTEMPTS; attempt++)
                 {
                     await Task.Delay(RECONNECT_DELAY_MS, token);
+                    if (IsDisposed) return;
                     if (Link(LinkMessage(_link_id))) return;
                 }
             }

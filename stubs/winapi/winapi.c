@@ -37,6 +37,20 @@ static Display *api_display(void) {
     return api_dpy;
 }
 
+/* A window id may be gone by the time it is used: its X errors are ignored while an API call runs. */
+static int (*prev_handler)(Display *, XErrorEvent *);
+static int ignore_error(Display *d, XErrorEvent *e) { (void)d; (void)e; return 0; }
+static Display *api_begin(void) {
+    pthread_mutex_lock(&api_lock);
+    Display *d = api_display();
+    if (d) prev_handler = XSetErrorHandler(ignore_error);
+    return d;
+}
+static void api_end(Display *d) {
+    if (d) { XSync(d, False); XSetErrorHandler(prev_handler); }
+    pthread_mutex_unlock(&api_lock);
+}
+
 /* Windows virtual-key code for the keysym of a key at level 0 (unshifted). */
 static uint32_t vk_of(KeySym k) {
     if (k >= XK_a && k <= XK_z) return 0x41 + (k - XK_a);
@@ -180,8 +194,7 @@ intptr_t GetForegroundWindow(void) {
     Window w = 0, root, parent, child, *kids;
     unsigned int n;
     int revert, x;
-    pthread_mutex_lock(&api_lock);
-    Display *d = api_display();
+    Display *d = api_begin();
     if (d) {
         XGetInputFocus(d, &w, &revert);
         if (w == PointerRoot)   /* keys go to the window under the pointer */
@@ -200,22 +213,20 @@ intptr_t GetForegroundWindow(void) {
             if (child) w = child;
         }
     }
-    pthread_mutex_unlock(&api_lock);
+    api_end(d);
     return (intptr_t)w;
 }
 
 int SetForegroundWindow(intptr_t hWnd) {
     XWindowAttributes a;
     int ok = 0;
-    pthread_mutex_lock(&api_lock);
-    Display *d = api_display();
+    Display *d = api_begin();
     if (d && hWnd && XGetWindowAttributes(d, (Window)hWnd, &a) && a.map_state == IsViewable) {
         XRaiseWindow(d, (Window)hWnd);
         XSetInputFocus(d, (Window)hWnd, RevertToParent, CurrentTime);
-        XFlush(d);
         ok = 1;
     }
-    pthread_mutex_unlock(&api_lock);
+    api_end(d);
     return ok;
 }
 
@@ -225,14 +236,14 @@ uint32_t GetWindowThreadProcessId(intptr_t hWnd, uint32_t *processId) {
     unsigned long pid = 0;
     Window root, parent, *kids;
     unsigned int n;
-    pthread_mutex_lock(&api_lock);
-    Display *d = api_display();
+    Display *d = api_begin();
     for (Window w = (Window)hWnd; d && w && !has_prop(d, w, "_NET_WM_PID", &pid); w = parent) {
         if (!XQueryTree(d, w, &root, &parent, &kids, &n)) break;
         if (kids) XFree(kids);
         if (parent == root) parent = 0;
     }
-    if (d && hWnd && !pid) {
+    XWindowAttributes a;
+    if (d && hWnd && !pid && XGetWindowAttributes(d, (Window)hWnd, &a)) {
         XResClientIdSpec spec = { (XID)hWnd, XRES_CLIENT_ID_PID_MASK };
         XResClientIdValue *ids = NULL;
         long count = 0;
@@ -242,7 +253,7 @@ uint32_t GetWindowThreadProcessId(intptr_t hWnd, uint32_t *processId) {
             XResClientIdsDestroy(count, ids);
         }
     }
-    pthread_mutex_unlock(&api_lock);
+    api_end(d);
     if (processId) *processId = (uint32_t)pid;
     return (uint32_t)pid;
 }
