@@ -8,5 +8,5 @@ dotnet build 002_ZNDesktopLink
 dotnet build stubs/LinkServer
 dotnet build tests/ZNDesktopLink.Tests
 source stubs/env.sh
-export MONO_REGISTRY_PATH="$(mktemp -d)"
+export HOME="$(mktemp -d)" DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
 xvfb-run -a -s "-screen 0 1280x800x24" dotnet test tests/ZNDesktopLink.Tests --no-build "$@"

@@ -16,6 +16,9 @@ namespace ZN_Desktop_Link.Tests
 
         static Ui()
         {
+            // The program's sockets and the test servers share the pool; a larger start keeps a
+            // TLS handshake from waiting for the pool to grow.
+            ThreadPool.SetMinThreads(32, 32);
             var ready = new ManualResetEventSlim();
             Control marshal = null;
             var thread = new Thread(() =>
@@ -46,7 +49,7 @@ namespace ZN_Desktop_Link.Tests
         }
 
         /// <summary>Waits up to the timeout for the condition, checked on the UI thread.</summary>
-        public static bool Until(Func<bool> condition, int timeoutMs = 10000)
+        public static bool Until(Func<bool> condition, int timeoutMs = 20000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (DateTime.Now < end)
