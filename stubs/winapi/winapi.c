@@ -24,6 +24,7 @@ typedef struct { int32_t x, y; uint32_t mouseData, flags, time; uintptr_t dwExtr
 static struct { intptr_t id; int type; hook_proc proc; } hooks[MAX_HOOKS];
 static intptr_t next_hook_id = 1;
 static int record_started;
+static XRecordContext record_ctx;   /* disabled when the last hook goes, which ends the record thread */
 static pthread_mutex_t hook_lock = PTHREAD_MUTEX_INITIALIZER;
 static pthread_mutex_t api_lock = PTHREAD_MUTEX_INITIALIZER;
 static Display *api_dpy;     /* used by the API calls, under api_lock */
@@ -133,7 +134,7 @@ static void on_record(XPointer unused, XRecordInterceptData *d) {
 static void *record_thread(void *unused) {
     (void)unused;
     Display *data_dpy = XOpenDisplay(NULL);
-    keys_dpy = XOpenDisplay(NULL);
+    if (!keys_dpy) keys_dpy = XOpenDisplay(NULL);
     int major, minor;
     if (!data_dpy || !keys_dpy || !XRecordQueryVersion(keys_dpy, &major, &minor)) return NULL;
     numlock_mask = XkbKeysymToModifiers(keys_dpy, XK_Num_Lock);
@@ -144,7 +145,10 @@ static void *record_thread(void *unused) {
     XRecordContext ctx = XRecordCreateContext(keys_dpy, 0, &clients, 1, &range, 1);
     XFree(range);
     XSync(keys_dpy, False);
-    if (ctx) XRecordEnableContext(data_dpy, ctx, on_record, NULL);   /* runs until the process ends */
+    record_ctx = ctx;
+    /* Runs until UnhookWindowsHookEx disables the context, so the process can end. */
+    if (ctx) { XRecordEnableContext(data_dpy, ctx, on_record, NULL); XRecordFreeContext(keys_dpy, ctx); }
+    XCloseDisplay(data_dpy);
     return NULL;
 }
 
@@ -173,6 +177,14 @@ int UnhookWindowsHookEx(intptr_t hhk) {
     pthread_mutex_lock(&hook_lock);
     for (int i = 0; i < MAX_HOOKS; i++)
         if (hhk && hooks[i].id == hhk) { hooks[i].id = 0; found = 1; }
+    int left = 0;
+    for (int i = 0; i < MAX_HOOKS; i++) left |= hooks[i].id != 0;
+    if (!left && record_ctx) {
+        XRecordDisableContext(keys_dpy, record_ctx);
+        XFlush(keys_dpy);
+        record_ctx = 0;
+        record_started = 0;
+    }
     pthread_mutex_unlock(&hook_lock);
     return found;
 }
