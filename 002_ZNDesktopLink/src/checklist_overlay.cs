@@ -2,33 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ZN_Desktop_Link
 {
     /// <summary>
     /// Overlay with the server's checklist. Items are ticked by clicking them.
     /// </summary>
-    public class checklist_overlay : Form
+    public class checklist_overlay : overlay_template
     {
-        [DllImport("user32.dll")]
-        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
-        [DllImport("user32.dll")]
-        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
-
-        private const int GWL_EXSTYLE = -20;
-        private const int WS_EX_TOOLWINDOW = 0x00000080;
-
         private System.ComponentModel.IContainer components = null;
-        public TableLayoutPanel move;
-        public Label moveInstructions;
-        public TableLayoutPanel layout;
         public CheckListBox checklist;
-
-        public Point MouseDownLocation;
-
-        public bool _lockedpos = true;
-        public Screen _cur_screen = Screen.PrimaryScreen;
 
         /// <summary>
         /// Box height before rounding, so that scaling up and down again gives the same box.
@@ -38,40 +21,6 @@ namespace ZN_Desktop_Link
         public checklist_overlay()
         {
             InitializeComponent();
-        }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            int exStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
-            SetWindowLong(this.Handle, GWL_EXSTYLE, exStyle | WS_EX_TOOLWINDOW);
-        }
-
-        public void SetScreen(Screen screen, bool move = true)
-        {
-            if (move)
-            {
-                this.Left = (this.Left - this._cur_screen.Bounds.X) + screen.Bounds.X;
-                this.Top = (this.Top - this._cur_screen.Bounds.Y) + screen.Bounds.Y;
-            }
-            this._cur_screen = screen;
-        }
-
-        public void Position(bool locked)
-        {
-            this._lockedpos = locked;
-            if (locked)
-            {
-                move.Hide();
-                layout.Show();
-                AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-                return;
-            }
-            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
-            move.Width = layout.Width;
-            move.Height = layout.Height;
-            layout.Hide();
-            move.Show();
         }
 
         /// <summary>
@@ -110,26 +59,6 @@ namespace ZN_Desktop_Link
             this.checklist.boxHeight = (int)Math.Round(this._boxHeight);
             this.checklist.Refresh();
             this.checklist.AutoResize();
-        }
-
-        private void form_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && !_lockedpos)
-            {
-                MouseDownLocation = e.Location;
-                MouseDownLocation.X += _cur_screen.Bounds.X;
-                MouseDownLocation.Y += _cur_screen.Bounds.Y;
-            }
-        }
-
-        private void form_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && !_lockedpos)
-            {
-                Rectangle screen_bounds = _cur_screen.Bounds;
-                this.Left = ((e.X + this.Left) - MouseDownLocation.X < 0 ? 0 : ((e.X + this.Left) - MouseDownLocation.X > screen_bounds.Width - this.Width ? screen_bounds.Width - this.Width : (e.X + this.Left) - MouseDownLocation.X)) + screen_bounds.X;
-                this.Top = ((e.Y + this.Top) - MouseDownLocation.Y < 0 ? 0 : ((e.Y + this.Top) - MouseDownLocation.Y > screen_bounds.Height - this.Height ? screen_bounds.Height - this.Height : (e.Y + this.Top) - MouseDownLocation.Y)) + screen_bounds.Y;
-            }
         }
 
         protected override void Dispose(bool disposing)
@@ -176,8 +105,8 @@ namespace ZN_Desktop_Link
             this.moveInstructions.Name = "moveInstructions";
             this.moveInstructions.Text = "Click + Drag\nto move overlay";
             this.moveInstructions.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.form_MouseDown);
-            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.form_MouseMove);
+            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.move_MouseDown);
+            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.move_MouseMove);
             // 
             // layout
             // 

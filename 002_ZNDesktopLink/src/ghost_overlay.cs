@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 
 namespace ZN_Desktop_Link
@@ -10,16 +9,8 @@ namespace ZN_Desktop_Link
     /// Overlay with one label per ghost and the info text of the ghost picked last. Clicks on a
     /// ghost label are sent to the server; the answers come back through the main form.
     /// </summary>
-    public class ghost_overlay : Form
+    public class ghost_overlay : overlay_template
     {
-        [DllImport("user32.dll")]
-        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
-        [DllImport("user32.dll")]
-        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
-
-        private const int GWL_EXSTYLE = -20;
-        private const int WS_EX_TOOLWINDOW = 0x00000080;
-
         /// <summary>
         /// Server names of the ghosts, in the order of the labels and of infoNext/infoPrev.
         /// </summary>
@@ -31,9 +22,6 @@ namespace ZN_Desktop_Link
 
         #region Instances
         private System.ComponentModel.IContainer components = null;
-        public TableLayoutPanel move;
-        public Label moveInstructions;
-        public TableLayoutPanel layout;
 
         public Label ataphoiLabel;
         public Label bansheeLabel;
@@ -66,66 +54,14 @@ namespace ZN_Desktop_Link
         public RichTextBox ghostInfo;
         #endregion
 
-        public Point MouseDownLocation;
-
-        public ZNSocket _parentWs;
-
         /// <summary>
         /// Server name of the ghost whose info is shown, or "None".
         /// </summary>
         public string cur_ghost = "None";
 
-        public bool _lockedpos = true;
-        public Screen _cur_screen = Screen.PrimaryScreen;
-
         public ghost_overlay()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// WS_EX_TOOLWINDOW keeps the overlay out of the taskbar and the Alt+Tab list.
-        /// </summary>
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            int exStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
-            SetWindowLong(this.Handle, GWL_EXSTYLE, exStyle | WS_EX_TOOLWINDOW);
-        }
-
-        public void SetWs(ZNSocket ws)
-        {
-            this._parentWs = ws;
-        }
-
-        public void SetScreen(Screen screen, bool move = true)
-        {
-            if (move)
-            {
-                this.Left = (this.Left - this._cur_screen.Bounds.X) + screen.Bounds.X;
-                this.Top = (this.Top - this._cur_screen.Bounds.Y) + screen.Bounds.Y;
-            }
-            this._cur_screen = screen;
-        }
-
-        /// <summary>
-        /// When unlocked, the move panel replaces the ghost list at the same size.
-        /// </summary>
-        public void Position(bool locked)
-        {
-            this._lockedpos = locked;
-            if (locked)
-            {
-                move.Hide();
-                layout.Show();
-                AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-                return;
-            }
-            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
-            move.Width = layout.Width;
-            move.Height = layout.Height;
-            layout.Hide();
-            move.Show();
         }
 
         /// <summary>
@@ -208,26 +144,6 @@ namespace ZN_Desktop_Link
             }
         }
 
-        private void form_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && !_lockedpos)
-            {
-                MouseDownLocation = e.Location;
-                MouseDownLocation.X += _cur_screen.Bounds.X;
-                MouseDownLocation.Y += _cur_screen.Bounds.Y;
-            }
-        }
-
-        private void form_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && !_lockedpos)
-            {
-                Rectangle screen_bounds = _cur_screen.Bounds;
-                this.Left = ((e.X + this.Left) - MouseDownLocation.X < 0 ? 0 : ((e.X + this.Left) - MouseDownLocation.X > screen_bounds.Width - this.Width ? screen_bounds.Width - this.Width : (e.X + this.Left) - MouseDownLocation.X)) + screen_bounds.X;
-                this.Top = ((e.Y + this.Top) - MouseDownLocation.Y < 0 ? 0 : ((e.Y + this.Top) - MouseDownLocation.Y > screen_bounds.Height - this.Height ? screen_bounds.Height - this.Height : (e.Y + this.Top) - MouseDownLocation.Y)) + screen_bounds.Y;
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -304,8 +220,8 @@ namespace ZN_Desktop_Link
             this.moveInstructions.Name = "moveInstructions";
             this.moveInstructions.Text = "Click + Drag\nto move overlay";
             this.moveInstructions.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.form_MouseDown);
-            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.form_MouseMove);
+            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.move_MouseDown);
+            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.move_MouseMove);
             // 
             // layout: the ghost labels three to a row, then the info title and the info text
             // 

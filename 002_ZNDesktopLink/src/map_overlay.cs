@@ -1,26 +1,15 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ZN_Desktop_Link
 {
     /// <summary>
     /// Borderless overlay that shows the current map over the whole chosen screen.
     /// </summary>
-    public class map_overlay : Form
+    public class map_overlay : overlay_template
     {
-        [DllImport("user32.dll")]
-        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
-        [DllImport("user32.dll")]
-        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
-
-        private const int GWL_EXSTYLE = -20;
-        private const int WS_EX_TOOLWINDOW = 0x00000080;
-
         private System.ComponentModel.IContainer components = null;
         public PictureBox mapBox;
-
-        public Screen _cur_screen = Screen.PrimaryScreen;
 
         /// <summary>
         /// True until ShowMap has placed the form on its screen.
@@ -30,23 +19,6 @@ namespace ZN_Desktop_Link
         public map_overlay()
         {
             InitializeComponent();
-        }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            int exStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
-            SetWindowLong(this.Handle, GWL_EXSTYLE, exStyle | WS_EX_TOOLWINDOW);
-        }
-
-        public void SetScreen(Screen screen, bool move = true)
-        {
-            if (move)
-            {
-                this.Left = (this.Left - this._cur_screen.Bounds.X) + screen.Bounds.X;
-                this.Top = (this.Top - this._cur_screen.Bounds.Y) + screen.Bounds.Y;
-            }
-            this._cur_screen = screen;
         }
 
         protected override void Dispose(bool disposing)

@@ -143,5 +143,29 @@ namespace ZN_Desktop_Link
             layout.Hide();
             move.Show();
         }
+
+        /// <summary>
+        /// Drag on the move panel while unlocked; the form stays inside its screen, as overlayv2
+        /// drags it.
+        /// </summary>
+        protected void move_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+            {
+                MouseDownLocation = e.Location;
+                MouseDownLocation.X += _cur_screen.Bounds.X;
+                MouseDownLocation.Y += _cur_screen.Bounds.Y;
+            }
+        }
+
+        protected void move_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+            {
+                Rectangle screen_bounds = _cur_screen.Bounds;
+                this.Left = ((e.X + this.Left) - MouseDownLocation.X < 0 ? 0 : ((e.X + this.Left) - MouseDownLocation.X > screen_bounds.Width - this.Width ? screen_bounds.Width - this.Width : (e.X + this.Left) - MouseDownLocation.X)) + screen_bounds.X;
+                this.Top = ((e.Y + this.Top) - MouseDownLocation.Y < 0 ? 0 : ((e.Y + this.Top) - MouseDownLocation.Y > screen_bounds.Height - this.Height ? screen_bounds.Height - this.Height : (e.Y + this.Top) - MouseDownLocation.Y)) + screen_bounds.Y;
+            }
+        }
     }
 }
