@@ -76,6 +76,27 @@ namespace ZN_Desktop_Link.Tests
         }
 
         [Fact]
+        public void A_map_falls_back_when_its_url_fails_and_shows_while_the_map_key_is_held()
+        {
+            using (new UpdateTests.UpdateServer("1.0.0.0"))
+            using (var server = new TestServer())
+            {
+                var form = LinkTests.OpenLinked();
+                try
+                {
+                    var map = Ui.Run(() => Ui.Get<map_overlay>(form, "map_overlay_form"));
+                    server.Send("{\"action\":\"MAP\",\"url\":\"http://127.0.0.1:8767/missing.png\",\"fallback\":\"http://127.0.0.1:8767/map.png\"}");
+                    Assert.True(Ui.Until(() => map.mapBox.Image != null && map.mapBox.Image.Height == 3));
+                    Key(form, System.Windows.Forms.Keys.M, true);
+                    Assert.True(Ui.Until(() => map.Visible));
+                    Key(form, System.Windows.Forms.Keys.M, false);
+                    Assert.True(Ui.Until(() => !map.Visible));
+                }
+                finally { Ui.Close(form); }
+            }
+        }
+
+        [Fact]
         public void The_chat_key_opens_the_chat_box_and_no_hotkey_fires_while_it_is_open_or_the_game_is_not_in_front()
         {
             using (var server = new TestServer())

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -11,8 +13,11 @@ namespace ZN_Desktop_Link.Tests
 {
     public class UpdateTests
     {
-        /// <summary>Serves the update document and the installer on the loopback, noting each request.</summary>
-        private sealed class UpdateServer : IDisposable
+        /// <summary>
+        /// Serves the update document, the installer and a 2x3 map image on the loopback, noting
+        /// each request; a path under /missing answers 404.
+        /// </summary>
+        internal sealed class UpdateServer : IDisposable
         {
             public readonly BlockingCollection<string> Requests = new BlockingCollection<string>();
             private readonly HttpListener _listener = new HttpListener();
@@ -29,11 +34,19 @@ namespace ZN_Desktop_Link.Tests
                 HttpListenerContext context;
                 try { context = _listener.EndGetContext(result); } catch (Exception) { return; }
                 _listener.BeginGetContext(Serve, result.AsyncState);
-                Requests.Add(context.Request.Url.AbsolutePath);
-                string body = context.Request.Url.AbsolutePath == "/update.json"
+                string path = context.Request.Url.AbsolutePath;
+                Requests.Add(path);
+                string body = path == "/update.json"
                     ? "{\"version\":\"" + result.AsyncState + "\",\"url\":\"http://127.0.0.1:8767/setup.msi\",\"changelog\":\"- New things\"}"
                     : "installer";
                 byte[] data = Encoding.UTF8.GetBytes(body);
+                if (path.StartsWith("/missing")) context.Response.StatusCode = 404;
+                if (path == "/map.png")
+                {
+                    var image = new MemoryStream();
+                    using (var map = new Bitmap(2, 3)) map.Save(image, ImageFormat.Png);
+                    data = image.ToArray();
+                }
                 context.Response.OutputStream.Write(data, 0, data.Length);
                 context.Response.Close();
             }
