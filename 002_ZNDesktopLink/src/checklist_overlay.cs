@@ -72,41 +72,11 @@ namespace ZN_Desktop_Link
 
         private void InitializeComponent()
         {
-            this.move = new System.Windows.Forms.TableLayoutPanel();
-            this.moveInstructions = new System.Windows.Forms.Label();
+            this.InitializeMove();
             this.layout = new System.Windows.Forms.TableLayoutPanel();
             this.checklist = new CheckListBox();
-            this.move.SuspendLayout();
             this.layout.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // move
-            // 
-            this.move.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.move.ColumnCount = 1;
-            this.move.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.move.Controls.Add(this.moveInstructions, 0, 0);
-            this.move.Cursor = System.Windows.Forms.Cursors.SizeAll;
-            this.move.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.move.Location = new System.Drawing.Point(0, 0);
-            this.move.Margin = new System.Windows.Forms.Padding(0);
-            this.move.Name = "move";
-            this.move.RowCount = 1;
-            this.move.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.move.Size = new System.Drawing.Size(0, 0);
-            this.move.Visible = false;
-            // 
-            // moveInstructions
-            // 
-            this.moveInstructions.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.moveInstructions.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.moveInstructions.ForeColor = System.Drawing.Color.Silver;
-            this.moveInstructions.Margin = new System.Windows.Forms.Padding(0);
-            this.moveInstructions.Name = "moveInstructions";
-            this.moveInstructions.Text = "Click + Drag\nto move overlay";
-            this.moveInstructions.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.moveInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.move_MouseDown);
-            this.moveInstructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.move_MouseMove);
             // 
             // layout
             // 
@@ -156,7 +126,6 @@ namespace ZN_Desktop_Link
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "checklist_overlay";
             this.TopMost = true;
-            this.move.ResumeLayout(false);
             this.layout.ResumeLayout(false);
             this.layout.PerformLayout();
             this.ResumeLayout(false);
