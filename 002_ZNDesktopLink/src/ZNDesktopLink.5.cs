@@ -34,9 +34,23 @@ namespace ZN_Desktop_Link
             _ws.SafeSend("{\"action\":\"UNLINK\"}");
             _ws.SafeClose(1000, "Desktop Link requested disconnect");
             SetLinkStatus(false);
+            SwitchToEndPanel();
+        }
+
+        /// <summary>The running and settings panels close and the end panel opens.</summary>
+        private void SwitchToEndPanel()
+        {
             CloseRunningPanel();
             CloseSettingsPanel();
             OpenEndPanel();
+        }
+
+        /// <summary>The overlays that send clicks and chat send them through the current socket.</summary>
+        private void ShareSocket()
+        {
+            overlay_form.SetWs(_ws);
+            ghost_overlay_form.SetWs(_ws);
+            chat_box.SetWs(_ws);
         }
 
         private void endReconnect_Click(object sender, EventArgs e)
@@ -55,9 +69,7 @@ namespace ZN_Desktop_Link
             if (Link(linkMessage)) return;
             SetEndError(string.Format(_text.Translate("[[error]]"), "Could not connect", ConfigurationManager.AppSettings["linkServer"]));
             UI(() => { connectPanel.Hide(); });
-            CloseRunningPanel();
-            CloseSettingsPanel();
-            OpenEndPanel();
+            SwitchToEndPanel();
         }
 
         private bool Link(string linkMessage)
@@ -108,9 +120,7 @@ namespace ZN_Desktop_Link
                     });
                     SetLinkStatus(true);
                     chat_box.SetUser((string)m["username"]);
-                    overlay_form.SetWs(_ws);
-                    ghost_overlay_form.SetWs(_ws);
-                    chat_box.SetWs(_ws);
+                    ShareSocket();
                     break;
                 case "ERROR":
                     if (!_linked)
@@ -121,17 +131,13 @@ namespace ZN_Desktop_Link
                     _kill_gracefully = true;
                     _ws.SafeClose(1000);
                     SetEndError(string.Format(_text.Translate("[[error]]"), (string)m["error"], (string)m["message"]));
-                    CloseRunningPanel();
-                    CloseSettingsPanel();
-                    OpenEndPanel();
+                    SwitchToEndPanel();
                     break;
                 case "UNLINK":
                     _kill_gracefully = true;
                     _ws.SafeClose(1000);
                     SetLinkStatus(false);
-                    CloseRunningPanel();
-                    CloseSettingsPanel();
-                    OpenEndPanel();
+                    SwitchToEndPanel();
                     break;
                 case "EVIDENCE":
                     SetEvidence(_evidenceLabelMap[(string)m["evidence"]], _text.Translate((string)m["evidence"]), (int)m["status"], (bool?)m["cleanse"] ?? false);
@@ -222,9 +228,7 @@ namespace ZN_Desktop_Link
             catch (OperationCanceledException) { return; }
             _is_reconnecting = false;
             SetEndError(string.Format(_text.Translate("[[error]]"), "Connection lost", reason));
-            CloseRunningPanel();
-            CloseSettingsPanel();
-            OpenEndPanel();
+            SwitchToEndPanel();
         }
     }
 }
