@@ -58,6 +58,12 @@ namespace ZN_Desktop_Link.Tests
                     XButton(form, 2, true);
                     XButton(form, 2, false);
                     Assert.NotNull(server.Next("MENUFLIP"));
+                    // A bare mouse binding still fires while a modifier is held.
+                    Key(form, System.Windows.Forms.Keys.LControlKey, true);
+                    XButton(form, 2, true);
+                    XButton(form, 2, false);
+                    Key(form, System.Windows.Forms.Keys.LControlKey, false);
+                    Assert.NotNull(server.Next("MENUFLIP"));
 
                     var overlay = Ui.Run(() => Ui.Get<overlayv2>(form, "overlay_form"));
                     Press(form, System.Windows.Forms.Keys.LControlKey, System.Windows.Forms.Keys.Oemtilde);
