@@ -49,9 +49,15 @@ namespace ZN_Desktop_Link
             if (e.Index < 0 || Items.Count <= 0) return;
 
             string itemText = Items[e.Index].ToString();
-            int availableWidth = Width;
+            // The text is drawn beside the box at the scaled size, and bold once checked, so it
+            // is measured in that width and font.
+            int availableWidth = Width - Math.Max(this.boxHeight, 12) - 8;
             
-            Size textSize = TextRenderer.MeasureText(itemText, Font, new Size(availableWidth, 800), TextFormatFlags.WordBreak);
+            Size textSize;
+            using (Font font = new Font(Font.FontFamily, Font.Size * scaleFactor, FontStyle.Bold))
+            {
+                textSize = TextRenderer.MeasureText(itemText, font, new Size(availableWidth, 800), TextFormatFlags.WordBreak);
+            }
             
             // Height is the larger of boxHeight and the wrapped text height, plus 10 spacing. For
             // example, two 15px lines give 30 + 10 = 40.
@@ -130,9 +136,6 @@ namespace ZN_Desktop_Link
                 int lineY = e.Bounds.Bottom - 1;
                 e.Graphics.DrawLine(dividerPen, e.Bounds.X + 2, lineY, e.Bounds.Right - 2, lineY);
             }
-
-            // scaleFactor only affects the next item drawn, then goes back to 1.
-            scaleFactor = 1f; // Reset scale factor
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

@@ -121,6 +121,28 @@ namespace ZN_Desktop_Link.Tests
                         Assert.Equal(new object[] { "Find room", "Take photo" }, checklist.checklist.Items.Cast<object>().ToArray());
                         Assert.True(Ui.Get<Panel>(form, "runningPanel").Visible);
                     });
+
+                    // Each item is as tall as its text drawn beside the box at the list's scale,
+                    // bold once checked, on every paint.
+                    Ui.Run(() =>
+                    {
+                        CheckListBox list = checklist.checklist;
+                        list.scaleFactor = 2f;
+                        checklist.SetItems(new[] { "Find room", "Burn a candle near the ghost room" });
+                        list.checkedIndices.Add(1);
+                        checklist.Show();
+                        list.Refresh();
+                        Assert.Equal(2f, list.scaleFactor);
+                        int box = Math.Max(list.boxHeight, 12);
+                        for (int i = 0; i < 2; i++)
+                        {
+                            using (var drawn = new Font(list.Font.FontFamily, list.Font.Size * 2f, i == 1 ? FontStyle.Bold : FontStyle.Regular))
+                            {
+                                Size text = TextRenderer.MeasureText(list.Items[i].ToString(), drawn, new Size(list.Width - box - 8, 800), TextFormatFlags.WordBreak);
+                                Assert.True(list.GetItemHeight(i) >= text.Height + 10, "item " + i);
+                            }
+                        }
+                    });
                 }
                 finally { Ui.Close(form); }
             }
