@@ -20,6 +20,10 @@ namespace ZN_Desktop_Link.Tests
                 Ui.Run(() => Ui.Click(form, "introStartButton"));
                 Assert.True(Shown(form, "eulaPanel"));
                 Assert.False(Shown(form, "connectPanel"));
+                // Decline and Accept share the bottom row, below the notice.
+                var eula = Ui.Run(() => Ui.Get<TableLayoutPanel>(form, "eulaLayout"));
+                Assert.Equal(new TableLayoutPanelCellPosition(0, 4), Ui.Run(() => eula.GetPositionFromControl(Ui.Get<Control>(form, "declineEULAButton"))));
+                Assert.Equal(new TableLayoutPanelCellPosition(1, 4), Ui.Run(() => eula.GetPositionFromControl(Ui.Get<Control>(form, "acceptEULAButton"))));
             }
             finally { Ui.Close(form); }
 
