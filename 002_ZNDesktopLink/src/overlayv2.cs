@@ -19,11 +19,16 @@ namespace ZN_Desktop_Link
     {
         [DllImport("gdi32.dll")]
         private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv, [In] ref uint pcFonts);
+        [DllImport("gdi32.dll")]
+        private static extern bool RemoveFontMemResourceEx(IntPtr fh);
         /// <summary>
         /// Holds the icon font loaded in InitializeComponent; the icon labels take pfc.Families[0],
-        /// so the font must be added before those labels are built.
+        /// so the font must be added before those labels are built. The collection reads the
+        /// font from _fontPtr until the form is disposed.
         /// </summary>
         private readonly PrivateFontCollection pfc = new PrivateFontCollection();
+        private IntPtr _fontPtr;
+        private IntPtr _fontHandle;
         private FontStyle _lastStyle;
         private System.ComponentModel.IContainer components;
         public overlayv2()
@@ -92,13 +97,18 @@ namespace ZN_Desktop_Link
         {
             // Stored in a single field shared by all labels, so MouseLeave restores the style of
             // whichever label was entered last.
-            _lastStyle = ((Label)sender).Font.Style;
-            ((Label)sender).Font = new System.Drawing.Font(((Label)sender).Font, _lastStyle | FontStyle.Bold);
+            // The label owns its font, so the one it replaces is disposed.
+            Font oldFont = ((Label)sender).Font;
+            _lastStyle = oldFont.Style;
+            ((Label)sender).Font = new System.Drawing.Font(oldFont, _lastStyle | FontStyle.Bold);
+            oldFont.Dispose();
         }
 
         private void evidenceLabel_MouseLeave(object sender, EventArgs e)
         {
-            ((Label)sender).Font = new System.Drawing.Font(((Label)sender).Font, _lastStyle);
+            Font oldFont = ((Label)sender).Font;
+            ((Label)sender).Font = new System.Drawing.Font(oldFont, _lastStyle);
+            oldFont.Dispose();
         }
 
         private void form_MouseDown(object sender, MouseEventArgs e)
@@ -168,6 +178,13 @@ namespace ZN_Desktop_Link
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // The icon labels went with the form, so the font they drew with is released last.
+            if (disposing)
+            {
+                pfc.Dispose();
+                RemoveFontMemResourceEx(_fontHandle);
+                Marshal.FreeCoTaskMem(_fontPtr);
+            }
         }
 
         #region Windows Form Designer generated code
@@ -178,12 +195,11 @@ namespace ZN_Desktop_Link
         public  void InitializeComponent()
         {
             byte[] fontData = Resources.ZN_Icon_Font;
-            IntPtr fontPtr = Marshal.AllocCoTaskMem(fontData.Length);
-            Marshal.Copy(fontData, 0, fontPtr, fontData.Length);
+            _fontPtr = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, _fontPtr, fontData.Length);
             uint cFonts = 0;
-            pfc.AddMemoryFont(fontPtr, Resources.ZN_Icon_Font.Length);
-            AddFontMemResourceEx(fontPtr, (uint)Resources.ZN_Icon_Font.Length, IntPtr.Zero, ref cFonts);
-            Marshal.FreeCoTaskMem(fontPtr);
+            pfc.AddMemoryFont(_fontPtr, Resources.ZN_Icon_Font.Length);
+            _fontHandle = AddFontMemResourceEx(_fontPtr, (uint)Resources.ZN_Icon_Font.Length, IntPtr.Zero, ref cFonts);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(overlayv2));
             this.move = new TableLayoutPanel();
             this.moveInstructions = new Label();
