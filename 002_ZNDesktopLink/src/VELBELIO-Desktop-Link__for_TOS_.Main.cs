@@ -397,7 +397,7 @@ namespace ZN_Desktop_Link
         private void SetLinkStatus(bool value) { UI(() => { if (value) { overlay_form.linked.Show(); } else { overlay_form.linked.Hide(); } }); }
         private void SetBPM(string text) { UI(() => { overlay_form.bpm.Text = text; }); }
         private void SetSpeed(string text) { UI(() => { overlay_form.speed.Text = text; }); }
-        private void SetModifier(string text) { UI(() => { overlay_form.bpm_label.Text = _text.Translate("[[overlay.bpm]]"); }); }
+        private void SetModifier(string text) { UI(() => { overlay_form.bpm_label.Text = _text.Translate("[[overlay.bpm]]") + text; }); }
         /// <summary>
         /// A null note hides the note label. Any other value, even an empty one, shows it.
         /// </summary>
@@ -634,7 +634,7 @@ namespace ZN_Desktop_Link
                 }
 
                 // An empty text, where every line was blank, shows the usage hint instead.
-                if (l.Text == "") {
+                if (l.Text.Trim() == "") {
                     l.Text = "Click a ghost to see its tells and behaviors\n(Use ' [ ' and ' ] ' to cycle through ghosts)";
                 }
                 // The box is sized to fit its text at the current width, so the ghost info never

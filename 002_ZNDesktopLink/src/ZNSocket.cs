@@ -51,7 +51,14 @@ namespace ZN_Desktop_Link
                     base.OnError += onErrorHandler;
 
                     // 非同期接続開始
-                    base.ConnectAsync();
+                    try { base.ConnectAsync(); }
+                    catch
+                    {
+                        // A throwing ConnectAsync leaves no handler behind on a disposed event.
+                        base.OnOpen -= onOpenHandler;
+                        base.OnError -= onErrorHandler;
+                        throw;
+                    }
 
                     // "接続完了" か "エラー" のどちらかフラグが立つまで timeoutMs 待つ
                     var index = WaitHandle.WaitAny(

@@ -102,6 +102,7 @@ namespace ZN_Desktop_Link.lang
             {
                 keys.Add(valueName, cookieKey.GetValue(valueName).ToString());
             }
+            cookieKey.Close();
 
             return keys;
         }
