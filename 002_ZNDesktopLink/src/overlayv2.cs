@@ -19,16 +19,11 @@ namespace ZN_Desktop_Link
     {
         [DllImport("gdi32.dll")]
         private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv, [In] ref uint pcFonts);
-        [DllImport("gdi32.dll")]
-        private static extern bool RemoveFontMemResourceEx(IntPtr fh);
         /// <summary>
         /// Holds the icon font loaded in InitializeComponent; the icon labels take pfc.Families[0],
-        /// so the font must be added before those labels are built. The collection reads the
-        /// font from _fontPtr until the form is disposed.
+        /// so the font must be added before those labels are built.
         /// </summary>
         private readonly PrivateFontCollection pfc = new PrivateFontCollection();
-        private IntPtr _fontPtr;
-        private IntPtr _fontHandle;
         private FontStyle _lastStyle;
         private System.ComponentModel.IContainer components;
         public overlayv2()
@@ -178,13 +173,6 @@ namespace ZN_Desktop_Link
                 components.Dispose();
             }
             base.Dispose(disposing);
-            // The icon labels went with the form, so the font they drew with is released last.
-            if (disposing)
-            {
-                pfc.Dispose();
-                RemoveFontMemResourceEx(_fontHandle);
-                Marshal.FreeCoTaskMem(_fontPtr);
-            }
         }
 
         #region Windows Form Designer generated code
@@ -195,11 +183,13 @@ namespace ZN_Desktop_Link
         public  void InitializeComponent()
         {
             byte[] fontData = Resources.ZN_Icon_Font;
-            _fontPtr = Marshal.AllocCoTaskMem(fontData.Length);
-            Marshal.Copy(fontData, 0, _fontPtr, fontData.Length);
+            IntPtr fontPtr = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, fontPtr, fontData.Length);
             uint cFonts = 0;
-            pfc.AddMemoryFont(_fontPtr, Resources.ZN_Icon_Font.Length);
-            _fontHandle = AddFontMemResourceEx(_fontPtr, (uint)Resources.ZN_Icon_Font.Length, IntPtr.Zero, ref cFonts);
+            // The collection reads the font from this memory for as long as it lives, so the
+            // memory is not freed.
+            pfc.AddMemoryFont(fontPtr, Resources.ZN_Icon_Font.Length);
+            AddFontMemResourceEx(fontPtr, (uint)Resources.ZN_Icon_Font.Length, IntPtr.Zero, ref cFonts);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(overlayv2));
             this.move = new TableLayoutPanel();
             this.moveInstructions = new Label();

@@ -1,8 +1,7 @@
 /* Stand-in for the Windows user32.dll, kernel32.dll and gdi32.dll entries the program imports
  * (SetWindowsHookEx, UnhookWindowsHookEx, CallNextHookEx, GetForegroundWindow,
  * SetForegroundWindow, GetWindowThreadProcessId, GetWindowLong, SetWindowLong, GetModuleHandle,
- * AddFontMemResourceEx, RemoveFontMemResourceEx), used under Mono on Linux and working on the X
- * display named by $DISPLAY.
+ * AddFontMemResourceEx), used under Mono on Linux and working on the X display named by $DISPLAY.
  * The low-level keyboard and mouse hooks are fed by the X server's key and button events (XRecord)
  * and receive the Windows messages and hook structs; window handles are X window ids. */
 #include <X11/Xlib.h>
@@ -312,4 +311,3 @@ intptr_t AddFontMemResourceEx(void *pbFont, uint32_t cbFont, void *pdv, uint32_t
     if (pcFonts) *pcFonts = 1;
     return 1;
 }
-int RemoveFontMemResourceEx(intptr_t fh) { return fh != 0; }
