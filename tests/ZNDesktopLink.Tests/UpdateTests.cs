@@ -15,7 +15,7 @@ namespace ZN_Desktop_Link.Tests
     {
         /// <summary>
         /// Serves the update document, the installer and a 2x3 map image on the loopback, noting
-        /// each request; a path under /missing answers 404.
+        /// each request once answered; a path under /missing answers 404.
         /// </summary>
         internal sealed class UpdateServer : IDisposable
         {
@@ -35,7 +35,6 @@ namespace ZN_Desktop_Link.Tests
                 try { context = _listener.EndGetContext(result); } catch (Exception) { return; }
                 _listener.BeginGetContext(Serve, result.AsyncState);
                 string path = context.Request.Url.AbsolutePath;
-                Requests.Add(path);
                 string body = path == "/update.json"
                     ? "{\"version\":\"" + result.AsyncState + "\",\"url\":\"http://127.0.0.1:8767/setup.msi\",\"changelog\":\"- New things\"}"
                     : "installer";
@@ -49,6 +48,9 @@ namespace ZN_Desktop_Link.Tests
                 }
                 context.Response.OutputStream.Write(data, 0, data.Length);
                 context.Response.Close();
+                // Noted once answered, so a test that stops the server on a request leaves no
+                // download half done, which would delete the installer another test reads.
+                Requests.Add(path);
             }
 
             public void Dispose() { _listener.Close(); }
