@@ -3,8 +3,8 @@
 # display is set. Arguments are passed on (a link id connects at start).
 set -euo pipefail
 cd "$(dirname "$0")/.."
-dotnet build 002_ZNDesktopLink
+dotnet build ZNDesktopLink
 source stubs/env.sh
-app=(mono "002_ZNDesktopLink/bin/Debug/net48/VELBELIO-Desktop-Link (for TOS).exe" "$@")
+app=(mono "ZNDesktopLink/bin/Debug/net48/VELBELIO-Desktop-Link (for TOS).exe" "$@")
 if [ -n "${DISPLAY:-}" ]; then exec "${app[@]}"; fi
 exec xvfb-run -a -s "-screen 0 1280x800x24" "${app[@]}"

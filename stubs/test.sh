@@ -3,8 +3,8 @@
 # temporary folder, not the user's.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-dotnet build 001_ZNDesktopLinkUpdater
-dotnet build 002_ZNDesktopLink
+dotnet build ZNDesktopLinkUpdater
+dotnet build ZNDesktopLink
 dotnet build stubs/LinkServer
 dotnet build tests/ZNDesktopLink.Tests
 source stubs/env.sh
