@@ -1783,7 +1783,7 @@ namespace ZN_Desktop_Link {
             settingTextColorLabel.TabIndex = 2;
             settingTextColorLabel.Text = "Txt:";
             settingTextColorLabel.TextAlign = ContentAlignment.MiddleLeft;
-            settingTextColorLabel.Click += new System.EventHandler(label2_Click);
+            settingTextColorLabel.Click += new System.EventHandler(settingTextColorLabel_Click);
 
             // settingsLabel
             settingsLabel.AutoSize = true;

@@ -16,7 +16,7 @@ namespace ZN_Desktop_Link {
         /// so one key press settles all of them at once.
         /// </summary>
         private void HandleKeySet(string key, string display_key) {
-            bool _k = false;
+            bool keyStored = false;
             // A left mouse click returns before _isSetting is cleared, so the capture stays open
             // and waits for a real key.
             if (key.Contains("mLeft")) {
@@ -36,9 +36,9 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(menuFlipButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingMenuFlipHotkey = false;
-                    // _k records that at least one binding changed, so SaveKeycodes runs once at
-                    // the end and not on cancel.
-                    _k = true;
+                    // keyStored records that at least one binding changed, so SaveKeycodes runs
+                    // once at the end and not on cancel.
+                    keyStored = true;
                 }
             }
             if (_settingCooldownHotkey) {
@@ -53,7 +53,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(cooldownButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingCooldownHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingHuntHotkey) {
@@ -68,7 +68,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(huntButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingHuntHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingBpmTapHotkey) {
@@ -83,7 +83,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(bpmTapButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingBpmTapHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingBpmResetHotkey) {
@@ -98,7 +98,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(bpmResetButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingBpmResetHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingAudioHotkey) {
@@ -113,7 +113,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(audioButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingAudioHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingFreezingHotkey) {
@@ -128,7 +128,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(freezingButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingFreezingHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingRadiationHotkey) {
@@ -143,7 +143,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(radiationButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingRadiationHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingOrbsHotkey) {
@@ -158,7 +158,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(orbsButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingOrbsHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingWritingHotkey) {
@@ -173,7 +173,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(writingButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingWritingHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingUltravioletHotkey) {
@@ -188,7 +188,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(ultravioletButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingUltravioletHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingEmf5Hotkey) {
@@ -203,7 +203,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(emf5Button, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingEmf5Hotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             // The stored entry for this hotkey is "candleHotkey", not "candlesHotkey"; both
@@ -220,7 +220,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(candlesButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingCandlesHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingREMHotkey) {
@@ -235,7 +235,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(remButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingREMHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingLightsHotkey) {
@@ -250,7 +250,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(lightsButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingLightsHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingRadioHotkey) {
@@ -265,7 +265,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(radioButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingRadioHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingResetHotkey) {
@@ -280,7 +280,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(resetButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingResetHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingMapShowHotkey) {
@@ -295,7 +295,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(mapShowButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingMapShowHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingCycleMapUpHotkey) {
@@ -310,7 +310,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(cycleMapUpButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingCycleMapUpHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingCycleMapDownHotkey) {
@@ -325,7 +325,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(cycleMapDownButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingCycleMapDownHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingToggleEventMapsHotkey) {
@@ -340,7 +340,7 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(toggleEventMapsButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingToggleEventMapsHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             if (_settingChatHotkey) {
@@ -355,11 +355,11 @@ namespace ZN_Desktop_Link {
                     SetButtonLabel(chatButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
                     _settingChatHotkey = false;
-                    _k = true;
+                    keyStored = true;
                 }
             }
             // The file is written only when a new key was stored, never for Escape alone.
-            if (_k) {
+            if (keyStored) {
                 SaveKeycodes();
             }
             // Cleared on every path that reaches here, cancel or store.
@@ -425,16 +425,16 @@ namespace ZN_Desktop_Link {
         /// saves as well; the setting is stored under "twitchSafe".
         /// </summary>
         private void streamFriendly_CheckedChanged(object sender, EventArgs e) {
-            bool e_b = streamFriendly.Checked;
-            transparentBackground.Checked = e_b;
-            key_codes["twitchSafe"] = e_b ? "true" : "false";
-            MakeOverlayStreamFriendly(e_b);
-            MakeGhostOverlayStreamFriendly(e_b);
-            MakeChecklistStreamFriendly(e_b);
-            MakeMapOverlayStreamFriendly(e_b);
+            bool friendly = streamFriendly.Checked;
+            transparentBackground.Checked = friendly;
+            key_codes["twitchSafe"] = friendly ? "true" : "false";
+            MakeOverlayStreamFriendly(friendly);
+            MakeGhostOverlayStreamFriendly(friendly);
+            MakeChecklistStreamFriendly(friendly);
+            MakeMapOverlayStreamFriendly(friendly);
             SaveKeycodes();
         }
-        private void label2_Click(object sender, EventArgs e) {
+        private void settingTextColorLabel_Click(object sender, EventArgs e) {
 
         }
         private void settingTextColor_Click(object sender, EventArgs e) {
@@ -750,8 +750,7 @@ namespace ZN_Desktop_Link {
                 catch { }
                 try { _reconnectCts.Cancel(); }
                 catch { }
-                try { _kill_gracefully = true; }
-                catch { }
+                _kill_gracefully = true;
                 // 1000 is the WebSocket normal-closure code.
                 try { _ws.SafeClose(1000, "Desktop Link requested disconnect"); }
                 catch { }
