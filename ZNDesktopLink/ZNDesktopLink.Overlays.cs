@@ -516,29 +516,29 @@ namespace ZN_Desktop_Link
             if (scale == max_scale) { scaleUpButton.Enabled = false; }
             // 0.9090909 is about 1/1.1, so one step up and one step down cancel each other. For
             // example, a scale of -2 applies 0.909 twice, about 0.826 overall.
-            float num = scale < 0 ? 0.9090909f : 1.1f;
+            float factor = scale < 0 ? 0.9090909f : 1.1f;
             for (int i = 0; i < Math.Abs(scale); i++)
             {
-                overlay_form.Scale(new SizeF(num, num));
+                overlay_form.Scale(new SizeF(factor, factor));
                 foreach (Control c in overlay_form.Controls)
                 {
-                    ScaleControlFont(c, num);
+                    ScaleControlFont(c, factor);
                 }
-                ghost_overlay_form.Scale(new SizeF(num, num));
+                ghost_overlay_form.Scale(new SizeF(factor, factor));
                 foreach (Control c in ghost_overlay_form.Controls)
                 {
-                    ScaleControlFont(c, num);
+                    ScaleControlFont(c, factor);
                 }
-                checklist_form.Scale(new SizeF(num, num));
+                checklist_form.Scale(new SizeF(factor, factor));
                 foreach (Control c in checklist_form.Controls)
                 {
-                    ScaleControlFont(c, num);
+                    ScaleControlFont(c, factor);
                 }
-                ScaleChecklist(num);
+                ScaleChecklist(factor);
                 // Default font sizes are multiplied at each step so that fonts rebuilt later match
                 // the scaled forms. Calling this twice would apply the scale twice.
-                def_ghost_font_size *= num;
-                def_evi_font_size *= num;
+                def_ghost_font_size *= factor;
+                def_evi_font_size *= factor;
             }
             // Positions are re-clamped after scaling because the forms' sizes have changed.
             SetOverlayPosition();
@@ -550,32 +550,32 @@ namespace ZN_Desktop_Link
         /// Status 2, 3 and -2 give bold green, yellow or red. Status 0 and -1 give struck-out text.
         /// Any other value gives regular text in the text colour.
         /// </summary>
-        private void SetGhostList(Label evidence_label, string text, int status, int highlight) { UI(() => {
+        private void SetGhostList(Label ghost_label, string text, int status, int highlight) { UI(() => {
             if (status == 2) {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(__green);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(__green);
             } else if (status == 3) {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(__yellow);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(__yellow);
             } else if (status == -2) {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(__red);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Bold);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(__red);
             } else if (status == 0) {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Strikeout);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(__not);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Strikeout);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(__not);
             } else if (status == -1) {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Strikeout);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(__hidden);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Strikeout);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(__hidden);
             } else {
-                evidence_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Regular);
-                evidence_label.ForeColor = ColorTranslator.FromHtml(key_codes["textColor"]);
+                ghost_label.Font = new Font("Microsoft Sans Serif", def_ghost_font_size, FontStyle.Regular);
+                ghost_label.ForeColor = ColorTranslator.FromHtml(key_codes["textColor"]);
             }
 
             string symbol1 = "";
             string symbol2 = "";
             // The selection arrows are kept only if the label already had them. This method never
             // adds them.
-            if (evidence_label.Text.Contains("▶"))
+            if (ghost_label.Text.Contains("▶"))
             {
                 symbol1 = "▶";
                 symbol2 = "◀";
@@ -584,33 +584,32 @@ namespace ZN_Desktop_Link
                 // All markers are removed before new ones are added, so repeated calls do not
                 // stack them. Highlight 1 wraps the name in "•", 2 in "·", and any other value
                 // gives none.
-                evidence_label.Text = $"{symbol1}•{evidence_label.Text.Replace("·", "").Replace("•", "").Replace("▶","").Replace("◀","")}•{symbol2}";
+                ghost_label.Text = $"{symbol1}•{ghost_label.Text.Replace("·", "").Replace("•", "").Replace("▶","").Replace("◀","")}•{symbol2}";
             } else if (highlight == 2) {
-                evidence_label.Text = $"{symbol1}·{evidence_label.Text.Replace("·", "").Replace("•", "").Replace("▶","").Replace("◀","")}·{symbol2}";
+                ghost_label.Text = $"{symbol1}·{ghost_label.Text.Replace("·", "").Replace("•", "").Replace("▶","").Replace("◀","")}·{symbol2}";
             } else {
-                evidence_label.Text = $"{symbol1}{evidence_label.Text.Replace("•", "").Replace("·", "").Replace("▶","").Replace("◀","")}{symbol2}";
+                ghost_label.Text = $"{symbol1}{ghost_label.Text.Replace("•", "").Replace("·", "").Replace("▶","").Replace("◀","")}{symbol2}";
             }
 
-            ghost_overlay_form.SetStyle(evidence_label);
+            ghost_overlay_form.SetStyle(ghost_label);
         }); }
         
         private void SetGhostData(string ghost, string text) { UI(() =>
         {
             ghost_overlay_form.setLabel(ghost);
-            RichTextBox l = ghost_overlay_form.ghostInfo;
-            ghost_overlay f = ghost_overlay_form;
-            var prevMode = f.AutoSizeMode;
+            RichTextBox info = ghost_overlay_form.ghostInfo;
+            var prevMode = ghost_overlay_form.AutoSizeMode;
             // GrowOnly stops the form from shrinking mid-rebuild. The previous mode is restored in
             // finally, even if building the text fails.
-            f.AutoSizeMode = AutoSizeMode.GrowOnly;
-            f.SuspendLayout();
-            l.SuspendLayout();
+            ghost_overlay_form.AutoSizeMode = AutoSizeMode.GrowOnly;
+            ghost_overlay_form.SuspendLayout();
+            info.SuspendLayout();
             try {
-                l.Text = "";
+                info.Text = "";
 
-                var baseFont   = new Font(l.Font, FontStyle.Regular);
-                var boldFont   = new Font(l.Font, FontStyle.Bold);
-                var italicFont = new Font(l.Font, FontStyle.Italic);
+                var baseFont   = new Font(info.Font, FontStyle.Regular);
+                var boldFont   = new Font(info.Font, FontStyle.Bold);
+                var italicFont = new Font(info.Font, FontStyle.Italic);
 
                 // Lines containing <b> or <i> are shown in bold or italic with the tag removed.
                 // Other non-blank lines get a bullet, and blank lines stay empty to act as
@@ -618,34 +617,34 @@ namespace ZN_Desktop_Link
                 foreach (string newLine in text.Split('\n')) {
                     if (newLine.Contains("<b>"))
                     {
-                        l.SelectionFont = boldFont;
-                        l.AppendText(newLine.Replace("<b>","") + "\n");
+                        info.SelectionFont = boldFont;
+                        info.AppendText(newLine.Replace("<b>","") + "\n");
                     }
                     else if (newLine.Contains("<i>"))
                     {
-                        l.SelectionFont = italicFont;
-                        l.AppendText(newLine.Replace("<i>","") + "\n");
+                        info.SelectionFont = italicFont;
+                        info.AppendText(newLine.Replace("<i>","") + "\n");
                     }
                     else
                     {
-                        l.SelectionFont = baseFont;
-                        l.AppendText((newLine.Trim() == "" ? "" : "•") + newLine + "\n");
+                        info.SelectionFont = baseFont;
+                        info.AppendText((newLine.Trim() == "" ? "" : "•") + newLine + "\n");
                     }
                 }
 
                 // An empty text, where every line was blank, shows the usage hint instead.
-                if (l.Text.Trim() == "") {
-                    l.Text = "Click a ghost to see its tells and behaviors\n(Use ' [ ' and ' ] ' to cycle through ghosts)";
+                if (info.Text.Trim() == "") {
+                    info.Text = "Click a ghost to see its tells and behaviors\n(Use ' [ ' and ' ] ' to cycle through ghosts)";
                 }
                 // The box is sized to fit its text at the current width, so the ghost info never
                 // scrolls.
-                var preferred = l.GetPreferredSize(new Size(l.Width, int.MaxValue));
-                l.Height = preferred.Height;
+                var preferred = info.GetPreferredSize(new Size(info.Width, int.MaxValue));
+                info.Height = preferred.Height;
                 // The fonts are not disposed: the text box keeps drawing its runs with them.
             } finally {
-                l.ResumeLayout(false);
-                f.ResumeLayout(true);
-                f.AutoSizeMode = prevMode;
+                info.ResumeLayout(false);
+                ghost_overlay_form.ResumeLayout(true);
+                ghost_overlay_form.AutoSizeMode = prevMode;
             }
         }); }
         
@@ -718,47 +717,45 @@ namespace ZN_Desktop_Link
             Color newColorDark = ColorTranslator.FromHtml(DarkenHTML(color, 100));
             Color newColorDarker = ColorTranslator.FromHtml(DarkenHTML(color, 150));
 
-            var _ov = overlay_form;
-            _ov.SuspendLayout();
+            overlay_form.SuspendLayout();
             // Overlay
-            _ov.numEvidence.ForeColor = newColor;
-            _ov.cooldown_timer_label.ForeColor = newColor;
-            _ov.cooldown_timer.ForeColor = newColor;
-            _ov.hunt_timer_label.ForeColor = newColor;
-            _ov.hunt_timer.ForeColor = newColor;
-            _ov.bpm_label.ForeColor = newColor;
-            _ov.bpm.ForeColor = newColorDarker;
-            _ov.speed_label.ForeColor = newColor;
-            _ov.speed.ForeColor = newColor;
-            _ov.tap_indicator.ForeColor = newColorDarker;
-            _ov.label_1.ForeColor = newColorDark;
-            _ov.label_2.ForeColor = newColorDark;
-            _ov.label_3.ForeColor = newColorDark;
-            _ov.label_4.ForeColor = newColorDark;
-            _ov.label_5.ForeColor = newColorDark;
-            _ov.label_6.ForeColor = newColorDark;
-            _ov.label_7.ForeColor = newColorDark;
-            _ov.candles.ForeColor = newColor;
-            _ov.candles.ForeColor = newColor;
-            _ov.candlesState.ForeColor = newColor;
-            _ov.rem.ForeColor = newColor;
-            _ov.remState.ForeColor = newColor;
-            _ov.lights.ForeColor = newColor;
-            _ov.lightsState.ForeColor = newColor;
-            _ov.radio.ForeColor = newColor;
-            _ov.radioState.ForeColor = newColor;
-            _ov.ghost_note.ForeColor = newColor;
-            _ov.ResumeLayout(false);
+            overlay_form.numEvidence.ForeColor = newColor;
+            overlay_form.cooldown_timer_label.ForeColor = newColor;
+            overlay_form.cooldown_timer.ForeColor = newColor;
+            overlay_form.hunt_timer_label.ForeColor = newColor;
+            overlay_form.hunt_timer.ForeColor = newColor;
+            overlay_form.bpm_label.ForeColor = newColor;
+            overlay_form.bpm.ForeColor = newColorDarker;
+            overlay_form.speed_label.ForeColor = newColor;
+            overlay_form.speed.ForeColor = newColor;
+            overlay_form.tap_indicator.ForeColor = newColorDarker;
+            overlay_form.label_1.ForeColor = newColorDark;
+            overlay_form.label_2.ForeColor = newColorDark;
+            overlay_form.label_3.ForeColor = newColorDark;
+            overlay_form.label_4.ForeColor = newColorDark;
+            overlay_form.label_5.ForeColor = newColorDark;
+            overlay_form.label_6.ForeColor = newColorDark;
+            overlay_form.label_7.ForeColor = newColorDark;
+            overlay_form.candles.ForeColor = newColor;
+            overlay_form.candlesState.ForeColor = newColor;
+            overlay_form.rem.ForeColor = newColor;
+            overlay_form.remState.ForeColor = newColor;
+            overlay_form.lights.ForeColor = newColor;
+            overlay_form.lightsState.ForeColor = newColor;
+            overlay_form.radio.ForeColor = newColor;
+            overlay_form.radioState.ForeColor = newColor;
+            overlay_form.ghost_note.ForeColor = newColor;
+            overlay_form.ResumeLayout(false);
 
             // Evidence labels go through SetConditionalColor rather than direct assignment, unlike
             // the labels above.
-            SetConditionalColor(_ov.emf5, color);
-            SetConditionalColor(_ov.ultraviolet, color);
-            SetConditionalColor(_ov.writing, color);
-            SetConditionalColor(_ov.orbs, color);
-            SetConditionalColor(_ov.freezing, color);
-            SetConditionalColor(_ov.radiation, color);
-            SetConditionalColor(_ov.audio, color);
+            SetConditionalColor(overlay_form.emf5, color);
+            SetConditionalColor(overlay_form.ultraviolet, color);
+            SetConditionalColor(overlay_form.writing, color);
+            SetConditionalColor(overlay_form.orbs, color);
+            SetConditionalColor(overlay_form.freezing, color);
+            SetConditionalColor(overlay_form.radiation, color);
+            SetConditionalColor(overlay_form.audio, color);
         }); }
     }
 }
