@@ -110,7 +110,7 @@ namespace ZN_Desktop_Link
             {
                 // A message is sent only in the Open state. In any other state this returns false
                 // and nothing is queued.
-                if (this != null && this.ReadyState == WebSocketState.Open)
+                if (this.ReadyState == WebSocketState.Open)
                 {
                     // テキストメッセージ送信
                     base.Send(message);
@@ -133,7 +133,7 @@ namespace ZN_Desktop_Link
             {
                 // Close is skipped when the socket is not alive, so calling this twice does
                 // nothing the second time.
-                if (this != null && this.IsAlive)
+                if (this.IsAlive)
                 {
                     base.Close(code, reason);
                 }

@@ -99,7 +99,7 @@ namespace ZN_Desktop_Link
         {
             if (e.Button == MouseButtons.Left && !_lockedpos)
             {
-                Rectangle sb = _cur_screen.Bounds;
+                Rectangle screen_bounds = _cur_screen.Bounds;
                 // different way to change left and top as used for other reasons
                 var left = e.X + this.Left - MouseDownLocation.X;
                 // Example on a screen at X 1920 with Left 2020 and a press at e.X 100: moving to
@@ -107,8 +107,8 @@ namespace ZN_Desktop_Link
                 var top = e.Y + this.Top - MouseDownLocation.Y;
                 // Clamps to 0..screen size minus form size so the overlay stays on the current
                 // screen, then converts back to desktop coordinates.
-                this.Left = (left < 0 ? 0 : left > (sb.Width - this.Width) ? (sb.Width - this.Width) : left) + sb.X;
-                this.Top = (top < 0 ? 0 : top > (sb.Height - this.Height) ? (sb.Height - this.Height) : top) + sb.Y;
+                this.Left = (left < 0 ? 0 : left > (screen_bounds.Width - this.Width) ? (screen_bounds.Width - this.Width) : left) + screen_bounds.X;
+                this.Top = (top < 0 ? 0 : top > (screen_bounds.Height - this.Height) ? (screen_bounds.Height - this.Height) : top) + screen_bounds.Y;
             }
         }
 
@@ -141,7 +141,7 @@ namespace ZN_Desktop_Link
                             this._parentWs.SafeSend("{\"action\":\"INGC\",\"message\":" + JsonConvert.ToString(toSend) + "}");
                         }
 
-                        // dsiplay the message locally
+                        // display the message locally
                         this.chatBox.Text = "";
                         // Echoes the untrimmed text, then moves the caret to the end so the newest
                         // line scrolls into view.
@@ -172,7 +172,7 @@ namespace ZN_Desktop_Link
                         this._parentWs.SafeSend("{\"action\":\"INGC\",\"message\":" + JsonConvert.ToString(toSend) + "}");
                     }
 
-                    // dsiplay the message locally
+                    // display the message locally
                     this.chatBox.Text = "";
                     this.messageBox.Text += "\n\n[me]: " + toSend;
                     this.messageBox.SelectionStart = this.messageBox.Text.Length;

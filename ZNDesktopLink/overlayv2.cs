@@ -75,11 +75,11 @@ namespace ZN_Desktop_Link
                 {
                     // Adds "reset":true only while _reset is set; otherwise the message is the
                     // bare timer action.
-                    _parentWs.SafeSend("{\"action\":\"COOLDOWNTIMER\"" + (_reset == true ? ",\"reset\":true" : "") + "}");
+                    _parentWs.SafeSend("{\"action\":\"COOLDOWNTIMER\"" + (_reset ? ",\"reset\":true" : "") + "}");
                 }
                 else if (((Label)sender).Name == "hunt_timer")
                 {
-                    _parentWs.SafeSend("{\"action\":\"HUNTTIMER\"" + (_reset == true ? ",\"reset\":true" : "") + "}");
+                    _parentWs.SafeSend("{\"action\":\"HUNTTIMER\"" + (_reset ? ",\"reset\":true" : "") + "}");
                 }
             }
         }

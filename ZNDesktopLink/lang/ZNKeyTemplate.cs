@@ -62,30 +62,30 @@ namespace ZN_Desktop_Link.lang
         public void SetupKeyConfig(Dictionary<string, string> key_codes)
         {
             // Key configurations
-            RegistryKey cookieKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS", true);
+            RegistryKey settingsKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS", true);
             string[] subValues;
-            if (cookieKey == null)
+            if (settingsKey == null)
             {
                 // CreateSubKey returns a writable key, so the values can be set without reopening
                 // it.
-                cookieKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS");
+                settingsKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS");
                 foreach (KeyValuePair<string, string> key in key_codes)
                 {
-                    cookieKey.SetValue(key.Key, key.Value);
+                    settingsKey.SetValue(key.Key, key.Value);
                 }
-                cookieKey.Close();
+                settingsKey.Close();
                 return;
             }
 
-            subValues = cookieKey.GetValueNames();
+            subValues = settingsKey.GetValueNames();
             foreach (KeyValuePair<string, string> key in key_codes)
             {
                 if (!subValues.Contains(key.Key))
                 {
-                    cookieKey.SetValue(key.Key, key.Value);
+                    settingsKey.SetValue(key.Key, key.Value);
                 }
             }
-            cookieKey.Close();
+            settingsKey.Close();
         }
 
         /// <summary>
@@ -95,14 +95,14 @@ namespace ZN_Desktop_Link.lang
         public Dictionary<string, string> ReadKeyConfig()
         {
             Dictionary<string, string> keys = new Dictionary<string, string>();
-            RegistryKey cookieKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS");
+            RegistryKey settingsKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS");
 
-            string[] subValues = cookieKey.GetValueNames();
+            string[] subValues = settingsKey.GetValueNames();
             foreach (string valueName in subValues)
             {
-                keys.Add(valueName, cookieKey.GetValue(valueName).ToString());
+                keys.Add(valueName, settingsKey.GetValue(valueName).ToString());
             }
-            cookieKey.Close();
+            settingsKey.Close();
 
             return keys;
         }
@@ -114,16 +114,16 @@ namespace ZN_Desktop_Link.lang
         public void WriteKeyConfig(Dictionary<string, string> key_codes)
         {
             // Key configurations
-            RegistryKey cookieKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS", true);
-            if (cookieKey == null) return;
+            RegistryKey settingsKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ElvoNex\\VELBELIO-Desktop-Link-TOS", true);
+            if (settingsKey == null) return;
             foreach (KeyValuePair<string, string> key in key_codes.ToArray())
             {
                 // The "checklist" entry is never written to the registry.
                 if (key.Key != "checklist") { // Checklist Config is Invalid
-                    cookieKey.SetValue(key.Key, key.Value);
+                    settingsKey.SetValue(key.Key, key.Value);
                 }
             }
-            cookieKey.Close();
+            settingsKey.Close();
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace ZN_Desktop_Link.lang
 
                 // When the mapped modifier is one of the modifier-only names, only that modifier
                 // is returned and the main key is dropped.
-                if (modOnly.Contains<string>(key3))
+                if (modOnly.Contains(key3))
                 {
                     key_data = key3;
                 }
