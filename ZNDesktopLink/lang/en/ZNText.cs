@@ -15,7 +15,7 @@ namespace ZN_Desktop_Link.lang.en
         /// </summary>
         public ZNText():base()
         {
-            { _texts = new Dictionary<string, string>
+            _texts = new Dictionary<string, string>
                 {
                     // ***==== BEGIN INTRO PAGE ====***
                     { "[[intro.sub_title]]", "Unofficial TOS Cheat Sheet" },
@@ -143,7 +143,6 @@ namespace ZN_Desktop_Link.lang.en
                     { "Wraith", "Wraith" },
                     { "[[error]]", "Error:\n{0}\n\nServer Message:\n{1}\n\nIf this error occurs while trying to connect, clear your browser's cache and try again!\n\nNeed Help?\nFind us at https://discord.gg/EXAMPLE" },
                 };
-            }
         }
 
         /// <summary>
