@@ -46,10 +46,12 @@ namespace ZN_Desktop_Link.Tests
                     using (var map = new Bitmap(2, 3)) map.Save(image, ImageFormat.Png);
                     data = image.ToArray();
                 }
+                context.Response.KeepAlive = false;
                 context.Response.OutputStream.Write(data, 0, data.Length);
                 context.Response.Close();
-                // Noted once answered, so a test that stops the server on a request leaves no
-                // download half done, which would delete the installer another test reads.
+                // Each answer closes its connection and is noted once sent, so a test that stops the
+                // server on a request leaves no download half done, which would delete the installer
+                // another test reads (a kept-alive connection gets a stray answer at the stop).
                 Requests.Add(path);
             }
 
